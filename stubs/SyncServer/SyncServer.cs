@@ -11,7 +11,6 @@ namespace SyncServer {
     using System.Xml;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using WebService;
 
     public class SyncServer : IDisposable {
         const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";

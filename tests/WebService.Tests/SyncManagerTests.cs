@@ -5,7 +5,6 @@ namespace WebService.Tests {
     using System.Net.Sockets;
     using System.Reflection;
     using System.Threading.Tasks;
-    using System.Web.Services.Protocols;
     using Xunit;
 
     // Each test calls the proxies as a caller does, against its own stand-in sync server.

@@ -18,6 +18,10 @@ namespace Example {
 
             int userId = sync.tpz_createUser(idAdeli, idRpps, "", password, "");
             Console.WriteLine("tpz_createUser: " + userId);
+            if (userId == 0) {
+                Console.WriteLine("tpz_createUser: an account with this id_adeli and id_rpps exists already");
+                return 1;
+            }
             if (sync.tpz_initiate(idAdeli, idRpps, password) == null) {
                 Console.WriteLine("tpz_initiate: log-in refused");
                 return 1;
